@@ -74,4 +74,20 @@ namespace Jalvavan22
 		[Description("Byte order GRBW (SK6812RGBW)")]
 		GRBW = 4,
 	};
+	/// <summary>
+	/// Kinds of animation that the device can apply to a lighting zone.
+	/// </summary>
+	public enum LEDArrayAnimationType : int
+	{
+		/// <summary>
+		/// Scroll the zone's pattern forward along the zone
+		/// </summary>
+		[Description("Forward Scroll")]
+		FORWARD_SCROLL = 1,
+		/// <summary>
+		/// Scroll the zone's pattern in reverse along the zone
+		/// </summary>
+		[Description("Reverse Scroll")]
+		REVERSE_SCROLL = 2,
+	};
 }

@@ -6,7 +6,7 @@ namespace Jalvavan22
     /// Description text is read through DescriptionAttribute for display; numeric values are
     /// explicit, so renumbering changes what stored or transmitted codes mean.
     /// </summary>
-    public enum LEDPacketErrorCode
+    public enum PacketErrorCode
     {
         /// <summary>
         /// Ok is zero, so a default-initialized code reads as no error.
